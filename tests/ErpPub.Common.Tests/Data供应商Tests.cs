@@ -184,7 +184,7 @@ public class Data供应商Tests
         Assert.Contains("fixed=\"供应商DataTable\"", text.ToString());
     }
 
-    static T BinaryRoundTrip<T>(T graph)
+    internal static T BinaryRoundTrip<T>(T graph)
     {
         MemoryStream stream = new MemoryStream();
         BinaryFormatter formatter = new BinaryFormatter();

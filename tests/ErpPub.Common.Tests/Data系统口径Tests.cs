@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ErpPub.Common;
@@ -189,15 +188,6 @@ public class Data系统口径Tests
         Assert.Contains("fixed=\"系统口径DataTable\"", text.ToString());
     }
 
-    static T BinaryRoundTrip<T>(T graph)
-    {
-        MemoryStream stream = new MemoryStream();
-        BinaryFormatter formatter = new BinaryFormatter();
-        formatter.Serialize(stream, graph);
-        stream.Position = 0;
-        return (T)formatter.Deserialize(stream);
-    }
-
     [Theory]
     [InlineData(SchemaSerializationMode.IncludeSchema)]
     [InlineData(SchemaSerializationMode.ExcludeSchema)]
@@ -206,11 +196,11 @@ public class Data系统口径Tests
         Data系统口径 ds = new Data系统口径();
         ds.SchemaSerializationMode = mode;
         AddCode(ds.系统口径, 101, "现金");
-        Data系统口径 copy = BinaryRoundTrip(ds);
+        Data系统口径 copy = Data供应商Tests.BinaryRoundTrip(ds);
         Assert.Same(copy.Tables["系统口径"], copy.系统口径);
         Assert.Equal("现金", copy.系统口径.FindBy口径ID(101).名称);
 
-        Data系统口径.系统口径DataTable table = BinaryRoundTrip(ds.系统口径);
+        Data系统口径.系统口径DataTable table = Data供应商Tests.BinaryRoundTrip(ds.系统口径);
         Assert.Equal("现金", table.FindBy口径ID(101).名称);
     }
 }
