@@ -304,14 +304,6 @@ namespace ErpPub.Common {
 
                 private global::System.Data.DataColumn column变更机器;
 
-                private 供应商RowChangeEventHandler rowChangingHandler;
-
-                private 供应商RowChangeEventHandler rowChangedHandler;
-
-                private 供应商RowChangeEventHandler rowDeletingHandler;
-
-                private 供应商RowChangeEventHandler rowDeletedHandler;
-
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public 供应商DataTable() {
                     this.TableName = "供应商";
@@ -686,49 +678,13 @@ namespace ErpPub.Common {
                     }
                 }
 
-                public event 供应商RowChangeEventHandler 供应商RowChanging {
-                    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                    add {
-                        this.rowChangingHandler = ((供应商RowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
-                    }
-                    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                    remove {
-                        this.rowChangingHandler = ((供应商RowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
-                    }
-                }
+                public event 供应商RowChangeEventHandler 供应商RowChanging;
 
-                public event 供应商RowChangeEventHandler 供应商RowChanged {
-                    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                    add {
-                        this.rowChangedHandler = ((供应商RowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
-                    }
-                    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                    remove {
-                        this.rowChangedHandler = ((供应商RowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
-                    }
-                }
+                public event 供应商RowChangeEventHandler 供应商RowChanged;
 
-                public event 供应商RowChangeEventHandler 供应商RowDeleting {
-                    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                    add {
-                        this.rowDeletingHandler = ((供应商RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
-                    }
-                    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                    remove {
-                        this.rowDeletingHandler = ((供应商RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
-                    }
-                }
+                public event 供应商RowChangeEventHandler 供应商RowDeleting;
 
-                public event 供应商RowChangeEventHandler 供应商RowDeleted {
-                    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                    add {
-                        this.rowDeletedHandler = ((供应商RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
-                    }
-                    [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                    remove {
-                        this.rowDeletedHandler = ((供应商RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
-                    }
-                }
+                public event 供应商RowChangeEventHandler 供应商RowDeleted;
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public void Add供应商Row(供应商Row row) {
@@ -1020,32 +976,32 @@ namespace ErpPub.Common {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                     base.OnRowChanged(e);
-                    if ((this.rowChangedHandler != null)) {
-                        this.rowChangedHandler(this, new 供应商RowChangeEvent(((供应商Row)(e.Row)), e.Action));
+                    if ((this.供应商RowChanged != null)) {
+                        this.供应商RowChanged(this, new 供应商RowChangeEvent(((供应商Row)(e.Row)), e.Action));
                     }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                     base.OnRowChanging(e);
-                    if ((this.rowChangingHandler != null)) {
-                        this.rowChangingHandler(this, new 供应商RowChangeEvent(((供应商Row)(e.Row)), e.Action));
+                    if ((this.供应商RowChanging != null)) {
+                        this.供应商RowChanging(this, new 供应商RowChangeEvent(((供应商Row)(e.Row)), e.Action));
                     }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                     base.OnRowDeleted(e);
-                    if ((this.rowDeletedHandler != null)) {
-                        this.rowDeletedHandler(this, new 供应商RowChangeEvent(((供应商Row)(e.Row)), e.Action));
+                    if ((this.供应商RowDeleted != null)) {
+                        this.供应商RowDeleted(this, new 供应商RowChangeEvent(((供应商Row)(e.Row)), e.Action));
                     }
                 }
 
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                     base.OnRowDeleting(e);
-                    if ((this.rowDeletingHandler != null)) {
-                        this.rowDeletingHandler(this, new 供应商RowChangeEvent(((供应商Row)(e.Row)), e.Action));
+                    if ((this.供应商RowDeleting != null)) {
+                        this.供应商RowDeleting(this, new 供应商RowChangeEvent(((供应商Row)(e.Row)), e.Action));
                     }
                 }
 
