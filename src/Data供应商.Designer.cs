@@ -1,5 +1,4 @@
 namespace ErpPub.Common {
-        using System;
         /// <summary>
         ///Represents a strongly typed in-memory cache of data.
         ///</summary>
