@@ -693,7 +693,7 @@ namespace ErpPub.Common {
                 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
                 public 供应商Row Add供应商Row(int 序号, string 隶属部门, int 供应商ID, string 供应商号, string 供应商名, string 供应商简称, string 输入码, string 查询码, int 所属地区ID, string 所属地区编码, string 所属地区名称, int 供应商类别ID, string 供应商类别名称, int 开户银行ID, string 开户银行名称, string 账号, string 税号, string 法人, string 联系人, string 电话, string 手机, string 传真, string 地址, string 邮政编码, string 网址, string 电子邮件, int 级别ID, string 级别名称, int 所属行业ID, string 所属行业名称, int 状态ID, string 状态名称, System.DateTime 首次供货时间, System.DateTime 最后供货时间, string 自定义项1, string 自定义项2, string 自定义项3, string 自定义项4, string 自定义项5, string 备注, byte 禁用, string 建档人, System.DateTime 建档日期, string 建档机器, string 变更人, System.DateTime 变更日期, string 变更机器) {
                     供应商Row row供应商 = ((供应商Row)(this.NewRow()));
-                    object[] columnValuesArray = new object[] {
+                    row供应商.ItemArray = new object[] {
                             序号,
                             隶属部门,
                             供应商ID,
@@ -741,7 +741,6 @@ namespace ErpPub.Common {
                             变更人,
                             变更日期,
                             变更机器};
-                    row供应商.ItemArray = columnValuesArray;
                     this.Rows.Add(row供应商);
                     return row供应商;
                 }
