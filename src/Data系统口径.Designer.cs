@@ -482,8 +482,8 @@ namespace ErpPub.Common {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public 系统口径Row Add系统口径Row(int 序号, string 隶属部门, string 子系统, string 口径类别, int 口径ID, string 编码, string 名称, string 输入码, string 查询码, byte 维护, string 自定义项1, string 自定义项2, string 自定义项3, string 自定义项4, string 自定义项5, string 备注, byte 禁用, string 建档人, System.DateTime 建档日期, string 建档机器, string 变更人, System.DateTime 变更日期, string 变更机器) {
-                系统口径Row rowsys系统口径Row = ((系统口径Row)(this.NewRow()));
-                rowsys系统口径Row.ItemArray = new object[] {
+                系统口径Row row系统口径 = ((系统口径Row)(this.NewRow()));
+                row系统口径.ItemArray = new object[] {
                         序号,
                         隶属部门,
                         子系统,
@@ -507,8 +507,8 @@ namespace ErpPub.Common {
                         变更人,
                         变更日期,
                         变更机器};
-                this.Rows.Add(rowsys系统口径Row);
-                return rowsys系统口径Row;
+                this.Rows.Add(row系统口径);
+                return row系统口径;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
